@@ -26,6 +26,12 @@ public unsafe class GenericFPATSTests
         return value;
     }
 
+    private static void AssertAnswer<T>(T expected, T answer, thread_struct_t* ti)
+    {
+        Assert.Equal(expected, answer);
+        Assert.Equal(-11, TakeCode(ti));
+    }
+
     [Fact]
     public void Version_Is288()
     {
@@ -74,12 +80,9 @@ public unsafe class GenericFPATSTests
     {
         DebugAdapterArm adapter;
         thread_struct_t ti;
-        Assert.Equal(-11, TS.Command1(&adapter, &ti));
-        Assert.Equal(-11, TakeCode(&ti));
-        Assert.Equal(245, TS.GetIeeeByte(&adapter, &ti, 0));
-        Assert.Equal(-11, TakeCode(&ti));
-        Assert.Equal(18446744073709551605ul, TS.GetArmErrorValue(&adapter, &ti));
-        Assert.Equal(-11, TakeCode(&ti));
+        AssertAnswer(-11, TS.Command1(&adapter, &ti), &ti);
+        AssertAnswer((byte)245, TS.GetIeeeByte(&adapter, &ti, 0), &ti);
+        AssertAnswer(18446744073709551605ul, TS.GetArmErrorValue(&adapter, &ti), &ti);
         TS.SetArmError(&adapter, &ti, 0);
         Assert.Equal(-11, TakeCode(&ti));
     }
@@ -89,16 +92,12 @@ public unsafe class GenericFPATSTests
     {
         DebugAdapterC2000 adapter;
         thread_struct_t ti;
-        Assert.Equal(-11, TS.Command1(&adapter, &ti));
-        Assert.Equal(-11, TakeCode(&ti));
-        Assert.Equal(245, TS.ReadByte1(&adapter, &ti, 0));
-        Assert.Equal(-11, TakeCode(&ti));
-        Assert.Equal(18446744073709551605ul, TS.GetIeeeAddress(&adapter, &ti));
-        Assert.Equal(-11, TakeCode(&ti));
+        AssertAnswer(-11, TS.Command1(&adapter, &ti), &ti);
+        AssertAnswer((byte)245, TS.ReadByte1(&adapter, &ti, 0), &ti);
+        AssertAnswer(18446744073709551605ul, TS.GetIeeeAddress(&adapter, &ti), &ti);
         TS.SetPower(&adapter, &ti, 0, 0);
         Assert.Equal(-11, TakeCode(&ti));
-        Assert.Equal(-11, (long)TS.GetText(&adapter, &ti, 0, 0));
-        Assert.Equal(-11, TakeCode(&ti));
+        AssertAnswer(-11L, (long)TS.GetText(&adapter, &ti, 0, 0), &ti);
     }
 
     [Fact]
@@ -106,16 +105,12 @@ public unsafe class GenericFPATSTests
     {
         DebugAdapterCc adapter;
         thread_struct_t ti;
-        Assert.Equal(-11, TS.Command1(&adapter, &ti));
-        Assert.Equal(-11, TakeCode(&ti));
-        Assert.Equal(245, TS.ReadByte1(&adapter, &ti, 0));
-        Assert.Equal(-11, TakeCode(&ti));
-        Assert.Equal(18446744073709551605ul, TS.GetTargetIeeeAddress(&adapter, &ti, 0));
-        Assert.Equal(-11, TakeCode(&ti));
+        AssertAnswer(-11, TS.Command1(&adapter, &ti), &ti);
+        AssertAnswer((byte)245, TS.ReadByte1(&adapter, &ti, 0), &ti);
+        AssertAnswer(18446744073709551605ul, TS.GetTargetIeeeAddress(&adapter, &ti, 0), &ti);
         TS.SetPower(&adapter, &ti, 0, 0);
         Assert.Equal(-11, TakeCode(&ti));
-        Assert.Equal(-11, (long)TS.GetText(&adapter, &ti, 0, 0));
-        Assert.Equal(-11, TakeCode(&ti));
+        AssertAnswer(-11L, (long)TS.GetText(&adapter, &ti, 0, 0), &ti);
     }
 
     [Fact]
@@ -123,16 +118,12 @@ public unsafe class GenericFPATSTests
     {
         DebugAdapterCcGp adapter;
         thread_struct_t ti;
-        Assert.Equal(-11, TS.Command1(&adapter, &ti));
-        Assert.Equal(-11, TakeCode(&ti));
-        Assert.Equal(245, TS.ReadByte1(&adapter, &ti, 0));
-        Assert.Equal(-11, TakeCode(&ti));
-        Assert.Equal(18446744073709551605ul, TS.GetIeeeAddress(&adapter, &ti));
-        Assert.Equal(-11, TakeCode(&ti));
+        AssertAnswer(-11, TS.Command1(&adapter, &ti), &ti);
+        AssertAnswer((byte)245, TS.ReadByte1(&adapter, &ti, 0), &ti);
+        AssertAnswer(18446744073709551605ul, TS.GetIeeeAddress(&adapter, &ti), &ti);
         TS.SetPower(&adapter, &ti, 0, 0);
         Assert.Equal(-11, TakeCode(&ti));
-        Assert.Equal(-11, (long)TS.GetText(&adapter, &ti, 0, 0));
-        Assert.Equal(-11, TakeCode(&ti));
+        AssertAnswer(-11L, (long)TS.GetText(&adapter, &ti, 0, 0), &ti);
     }
 
     [Fact]
@@ -140,16 +131,12 @@ public unsafe class GenericFPATSTests
     {
         DebugAdapterMsp adapter;
         thread_struct_t ti;
-        Assert.Equal(-11, TS.Command1(&adapter, &ti));
-        Assert.Equal(-11, TakeCode(&ti));
-        Assert.Equal(245, TS.GetIeeeByte(&adapter, &ti, 0));
-        Assert.Equal(-11, TakeCode(&ti));
-        Assert.Equal(18446744073709551605ul, TS.GetIeeeAddress(&adapter, &ti));
-        Assert.Equal(-11, TakeCode(&ti));
+        AssertAnswer(-11, TS.Command1(&adapter, &ti), &ti);
+        AssertAnswer((byte)245, TS.GetIeeeByte(&adapter, &ti, 0), &ti);
+        AssertAnswer(18446744073709551605ul, TS.GetIeeeAddress(&adapter, &ti), &ti);
         TS.SetIeeeAddress(&adapter, &ti, 0);
         Assert.Equal(-11, TakeCode(&ti));
-        Assert.Equal(-11, (long)TS.GetText(&adapter, &ti, 0, 0));
-        Assert.Equal(-11, TakeCode(&ti));
+        AssertAnswer(-11L, (long)TS.GetText(&adapter, &ti, 0, 0), &ti);
     }
 
     [Fact]
@@ -157,15 +144,11 @@ public unsafe class GenericFPATSTests
     {
         DebugAdapterMspGp adapter;
         thread_struct_t ti;
-        Assert.Equal(-11, TS.Command1(&adapter, &ti));
-        Assert.Equal(-11, TakeCode(&ti));
-        Assert.Equal(245, TS.ReadByte1(&adapter, &ti, 0));
-        Assert.Equal(-11, TakeCode(&ti));
-        Assert.Equal(18446744073709551605ul, TS.GetIeeeAddress(&adapter, &ti));
-        Assert.Equal(-11, TakeCode(&ti));
+        AssertAnswer(-11, TS.Command1(&adapter, &ti), &ti);
+        AssertAnswer((byte)245, TS.ReadByte1(&adapter, &ti, 0), &ti);
+        AssertAnswer(18446744073709551605ul, TS.GetIeeeAddress(&adapter, &ti), &ti);
         TS.SetPower(&adapter, &ti, 0, 0);
         Assert.Equal(-11, TakeCode(&ti));
-        Assert.Equal(-11, (long)TS.GetText(&adapter, &ti, 0, 0));
-        Assert.Equal(-11, TakeCode(&ti));
+        AssertAnswer(-11L, (long)TS.GetText(&adapter, &ti, 0, 0), &ti);
     }
 }
