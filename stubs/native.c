@@ -14,15 +14,16 @@ void Sleep(uint32_t milliseconds)
 
 /* Windows' wchar_t is 16 bits. As in the C runtime's default "C" locale, each unit below 256
    becomes that byte; any other unit cannot be converted. Returns the bytes written, without the
-   terminator. */
+   terminator. With a null dest it only counts, whatever count is, and returns the bytes needed. */
 size_t wcstombs(char *dest, const uint16_t *src, size_t count)
 {
     size_t written = 0;
-    for (; written < count; written++)
+    for (; dest == NULL || written < count; written++)
     {
         if (src[written] >= 256)
             return (size_t)-1;
-        dest[written] = (char)src[written];
+        if (dest != NULL)
+            dest[written] = (char)src[written];
         if (src[written] == 0)
             return written;
     }

@@ -56,16 +56,18 @@ public unsafe class GenericFPATSTests
     }
 
     [Theory]
-    [InlineData("AB")]
-    [InlineData("")]
-    public void GetC_ConvertsAWideStringToANarrowOne(string text)
+    [InlineData("AB", "AB")]
+    [InlineData("", "")]
+    // The euro sign has no byte in the "C" locale: no text, rather than an unterminated buffer.
+    [InlineData("A\u20AC", null)]
+    public void GetC_ConvertsAWideStringToANarrowOne(string text, string expected)
     {
         fixed (char* wide = text)
         {
             sbyte* narrow = TS.GetC(wide);
             try
             {
-                Assert.Equal(text, new string(narrow));
+                Assert.Equal(expected, narrow == null ? null : new string(narrow));
             }
             finally
             {

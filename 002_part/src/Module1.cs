@@ -384,8 +384,9 @@ using System.Threading;
         public static extern unsafe CFile* OpenFile(CFile* p0, char* p1, uint p2);
         /// <summary>
         /// wcstombs writes at most the given count of bytes into the target. It returns the number
-        /// of bytes written, excluding the terminator. GetC relies on that count argument to bound
-        /// its writes.
+        /// of bytes written, excluding the terminator, or uint.MaxValue for a character that cannot
+        /// be converted. With a null target it writes nothing and returns the bytes that the
+        /// conversion needs. GetC relies on that count argument to bound its writes.
         /// </summary>
         [DllImport("MSVCR80.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
         [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -2746,7 +2747,7 @@ using System.Threading;
         /// <summary>
         /// Converts a null-terminated wide string into a new narrow buffer from malloc. The caller
         /// owns the buffer and must release it with the CRT free. w must not be null, because it is
-        /// read without a check.
+        /// read without a check. Returns null when w holds a character that cannot be converted.
         /// </summary>
         internal static unsafe sbyte* GetC(char* w)
         {
@@ -2762,11 +2763,18 @@ using System.Threading;
                 }
                 while (*(short*)p != 0);
             }
-            // The length is counted in UTF-16 units, plus one for the terminator. For L"AB", p − w
-            // is 2, so 3 bytes are allocated and up to 3 bytes are converted. For an empty string,
-            // 1 byte is allocated and only the terminator is written.
-            void* t = malloc((uint)(p - w) + 1u);
-            wcstombs((sbyte*)t, w, (uint)(p - w) + 1u);
+            // The length is counted in bytes by wcstombs itself, plus one for the terminator: under
+            // a multibyte code page a character can take more than one byte, so p − w UTF-16 units
+            // may not hold it. For L"AB" 3 bytes are allocated and up to 3 bytes are converted. For
+            // an empty string, 1 byte is allocated and only the terminator is written. A character
+            // that the code page cannot convert leaves no text, and null is returned.
+            uint n = wcstombs(null, w, 0u);
+            if (n == uint.MaxValue)
+            {
+                return null;
+            }
+            void* t = malloc(n + 1u);
+            wcstombs((sbyte*)t, w, n + 1u);
             return (sbyte*)t;
         }
         /// <summary>
