@@ -1,7 +1,7 @@
 // Stand-in: the C++ runtime's start-up and unload names that GenericFPATS's Module1 uses and that
 // only Windows' C runtime loader provides. Nothing here starts that code; these are the plainest
 // declarations that let it compile.
-namespace b
+namespace CrtImplementationDetails
 {
     internal struct LanguageSupport { }
     internal class ThisModule { }
@@ -18,25 +18,25 @@ internal enum __enative_startup_state { __uninitialized }
 
 internal partial class Module1
 {
-    internal static int da;
-    internal static bool cx;
-    internal static bool cz;
-    internal static bool de;
-    internal static uint di;
-    internal unsafe static delegate*<void>* dj;
-    internal unsafe static delegate*<void>* dk;
+    internal static int domainCount;
+    internal static bool perProcessInitialized;
+    internal static bool nativeInitialized;
+    internal static bool nativeStartedByModule;
+    internal static uint __exit_list_size;
+    internal unsafe static delegate*<void>* __onexitbegin_m;
+    internal unsafe static delegate*<void>* __onexitend_m;
     internal static uint __native_dllmain_reason;
     internal static uint __native_vcclrit_reason;
     internal static __enative_startup_state __native_startup_state;
 
-    internal static object pc() => null;
-    internal static void pb(object p) { }
-    internal static void pd() { }
-    internal static void oo() { }
-    internal static void nw() { }
-    internal static bool nt() => false;
-    internal static bool nu() => false;
-    internal unsafe static void ok(b.LanguageSupport* p) { }
+    internal static object GetLockObject() => null;
+    internal static void SetLockObject(object p) { }
+    internal static void DestroyLockObject() { }
+    internal static void UninitializeDefaultDomain() { }
+    internal static void InitializeDefaultDomainCore() { }
+    internal static bool HasPerProcess() => false;
+    internal static bool HasNative() => false;
+    internal unsafe static void InitializeModuleCore(CrtImplementationDetails.LanguageSupport* p) { }
     internal static void _app_exit_callback() { }
     internal static void _exit_callback() { }
     internal unsafe static int _atexit_m(delegate*<void> function) => 0;

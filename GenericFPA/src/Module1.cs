@@ -16,22 +16,22 @@ internal partial class Module1
     internal static int unloadHandled;
 
     [FixedAddressValueType]
-    internal static b.Progress.State nativeProgress;
+    internal static CrtImplementationDetails.Progress.State nativeProgress;
 
     [FixedAddressValueType]
     internal static bool moduleInitialized;
 
     [FixedAddressValueType]
-    internal static b.Progress.State domainProgress;
+    internal static CrtImplementationDetails.Progress.State domainProgress;
 
     [FixedAddressValueType]
     internal static int domainInitialized;
 
     [FixedAddressValueType]
-    internal static b.Progress.State processProgress;
+    internal static CrtImplementationDetails.Progress.State processProgress;
 
     [FixedAddressValueType]
-    internal static b.Progress.State vtableProgress;
+    internal static CrtImplementationDetails.Progress.State vtableProgress;
 
     [FixedAddressValueType]
     internal static uint __exit_list_size_app_domain;
@@ -626,7 +626,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool NeedsInitialization()
     {
-        if ((ra() && !cu) || (rb() && !cw && __native_startup_state == __enative_startup_state.__uninitialized))
+        if ((HasPerProcess() && !perProcessInitialized) || (HasNative() && !nativeInitialized && __native_startup_state == __enative_startup_state.__uninitialized))
         {
             return true;
         }
@@ -650,35 +650,36 @@ internal partial class Module1
 
     internal static void ResetProcessProgress()
     {
-        processProgress = default(b.Progress.State);
+        processProgress = default(CrtImplementationDetails.Progress.State);
     }
 
     internal static void ResetDomainProgress()
     {
-        domainProgress = default(b.Progress.State);
+        domainProgress = default(CrtImplementationDetails.Progress.State);
     }
 
     internal static void ResetVtableProgress()
     {
-        vtableProgress = default(b.Progress.State);
+        vtableProgress = default(CrtImplementationDetails.Progress.State);
     }
 
     internal static void ResetNativeProgress()
     {
-        nativeProgress = default(b.Progress.State);
+        nativeProgress = default(CrtImplementationDetails.Progress.State);
     }
 
-    internal unsafe static void InitializeDefaultDomain(b.LanguageSupport* p)
+    internal unsafe static void InitializeDefaultDomain(CrtImplementationDetails.LanguageSupport* p)
     {
-        // Stored before rd runs, so a failure at this stage is reported with this message.
-        SetStringHandle((e*)p, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-        rd();
+        // Stored before InitializeDefaultDomainCore runs, so a failure at this stage is reported
+        // with this message.
+        SetStringHandle((ManagedHandleBlock*)p, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+        InitializeDefaultDomainCore();
     }
 
     [DebuggerStepThrough]
-    internal unsafe static void RegisterDomainUnload(b.LanguageSupport* p)
+    internal unsafe static void RegisterDomainUnload(CrtImplementationDetails.LanguageSupport* p)
     {
-        SetStringHandle((e*)p, "The C++ module failed to load during registration for the unload events.\n");
+        SetStringHandle((ManagedHandleBlock*)p, "The C++ module failed to load during registration for the unload events.\n");
         tk(new EventHandler(OnDomainUnload));
     }
 
@@ -688,20 +689,20 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// _cexit and the reset of the native startup state run only while da is set. Since da is
-    /// cleared here, a second call skips them.
+    /// _cexit and the reset of the native startup state run only while nativeStartedByModule is
+    /// set. Since nativeStartedByModule is cleared here, a second call skips them.
     /// </summary>
     internal unsafe static int OnModuleExit(void* cookie)
     {
         _exit_callback();
-        cu = false;
-        if (da)
+        perProcessInitialized = false;
+        if (nativeStartedByModule)
         {
             _cexit();
             __native_startup_state = __enative_startup_state.__uninitialized;
-            da = false;
+            nativeStartedByModule = false;
         }
-        cw = false;
+        nativeInitialized = false;
         return 0;
     }
 
@@ -710,14 +711,15 @@ internal partial class Module1
     internal static void OnDomainUnload(object source, EventArgs arguments)
     {
         // The exchange lets only the first caller through, and only once domainInitialized is set,
-        // so the exit work runs at most once. ru runs only when this decrement brings cx to zero.
+        // so the exit work runs at most once. UninitializeDefaultDomain runs only when this
+        // decrement brings domainCount to zero.
         if (domainInitialized != 0 && Interlocked.Exchange(ref unloadHandled, 1) == 0)
         {
-            bool flag = Interlocked.Decrement(ref cx) == 0;
+            bool flag = Interlocked.Decrement(ref domainCount) == 0;
             _app_exit_callback();
             if (flag)
             {
-                ru();
+                UninitializeDefaultDomain();
             }
         }
     }
@@ -728,15 +730,15 @@ internal partial class Module1
     /// </summary>
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [DebuggerStepThrough]
-    internal unsafe static void CleanupOnFailure(b.LanguageSupport* p, Exception innerException)
+    internal unsafe static void CleanupOnFailure(CrtImplementationDetails.LanguageSupport* p, Exception innerException)
     {
         try
         {
-            bool num = Interlocked.Decrement(ref cx) == 0;
+            bool num = Interlocked.Decrement(ref domainCount) == 0;
             RunAppExitCallback();
             if (num)
             {
-                ru();
+                UninitializeDefaultDomain();
             }
         }
         catch (Exception ex)
@@ -751,7 +753,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-    internal unsafe static void InitializeModule(b.LanguageSupport* p)
+    internal unsafe static void InitializeModule(CrtImplementationDetails.LanguageSupport* p)
     {
         bool flag = false;
         RuntimeHelpers.PrepareConstrainedRegions();
@@ -759,20 +761,20 @@ internal partial class Module1
         {
             // The message is stored before the work, so the catch below reports the stage that was
             // running when it failed.
-            SetStringHandle((e*)p, "The C++ module failed to load.\n");
+            SetStringHandle((ManagedHandleBlock*)p, "The C++ module failed to load.\n");
             RuntimeHelpers.PrepareConstrainedRegions();
-            // The increment and the flag are set inside the finally of an empty constrained
-            // region, which a thread abort cannot interrupt. So cx is raised exactly when flag is
+            // The increment and the flag are set inside the finally of an empty constrained region,
+            // which a thread abort cannot interrupt. So domainCount is raised exactly when flag is
             // true, and CleanupOnFailure only undoes an increment that really happened.
             try
             {
             }
             finally
             {
-                Interlocked.Increment(ref cx);
+                Interlocked.Increment(ref domainCount);
                 flag = true;
             }
-            rr(p);
+            InitializeModuleCore(p);
         }
         catch (Exception innerException)
         {
@@ -780,7 +782,7 @@ internal partial class Module1
             {
                 CleanupOnFailure(p, innerException);
             }
-            th(GetStringHandle((e*)p), innerException);
+            th(GetStringHandle((ManagedHandleBlock*)p), innerException);
         }
         catch
         {
@@ -788,19 +790,19 @@ internal partial class Module1
             {
                 CleanupOnFailure(p, null);
             }
-            th(GetStringHandle((e*)p), null);
+            th(GetStringHandle((ManagedHandleBlock*)p), null);
         }
     }
 
-    internal unsafe static b.LanguageSupport* CreateLanguageSupport(b.LanguageSupport* p)
+    internal unsafe static CrtImplementationDetails.LanguageSupport* CreateLanguageSupport(CrtImplementationDetails.LanguageSupport* p)
     {
-        AllocateStringHandle((e*)p);
+        AllocateStringHandle((ManagedHandleBlock*)p);
         return p;
     }
 
-    internal unsafe static void DestroyLanguageSupport(b.LanguageSupport* p)
+    internal unsafe static void DestroyLanguageSupport(CrtImplementationDetails.LanguageSupport* p)
     {
-        FreeStringHandle((e*)p);
+        FreeStringHandle((ManagedHandleBlock*)p);
     }
 
     /// <summary>
@@ -808,7 +810,7 @@ internal partial class Module1
     /// IntPtr.ToInt32 throws OverflowException when the handle value does not fit.
     /// </summary>
     [DebuggerStepThrough]
-    internal unsafe static e* AllocateStringHandle(e* p)
+    internal unsafe static ManagedHandleBlock* AllocateStringHandle(ManagedHandleBlock* p)
     {
         *(int*)p = GCHandle.ToIntPtr(GCHandle.Alloc(null)).ToInt32();
         return p;
@@ -819,7 +821,7 @@ internal partial class Module1
     /// GetStringHandle must not be used on it afterwards.
     /// </summary>
     [DebuggerStepThrough]
-    internal unsafe static void FreeStringHandle(e* p)
+    internal unsafe static void FreeStringHandle(ManagedHandleBlock* p)
     {
         GCHandle.FromIntPtr(new IntPtr(*(int*)p)).Free();
         *(int*)p = 0;
@@ -829,14 +831,14 @@ internal partial class Module1
     /// Only the target changes; the handle itself stays the same, so the stored int remains valid.
     /// </summary>
     [DebuggerStepThrough]
-    internal unsafe static e* SetStringHandle(e* p, string str)
+    internal unsafe static ManagedHandleBlock* SetStringHandle(ManagedHandleBlock* p, string str)
     {
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)p));
         handle.Target = str;
         return p;
     }
 
-    internal unsafe static string GetStringHandle(e* p)
+    internal unsafe static string GetStringHandle(ManagedHandleBlock* p)
     {
         return (string)GCHandle.FromIntPtr(new IntPtr(*(int*)p)).Target;
     }
@@ -858,13 +860,13 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool HasLock()
     {
-        return sg() != null;
+        return GetLockObject() != null;
     }
 
     /// <summary>
     /// The first reference creates the lock object and restarts the count, so after this call the
     /// count is at least 1. Each call must be matched by one ReleaseLockReference; the release that
-    /// brings the count to 0 runs sh.
+    /// brings the count to 0 runs DestroyLockObject.
     /// </summary>
     [DebuggerStepThrough]
     internal unsafe static void AddLockReference()
@@ -873,7 +875,7 @@ internal partial class Module1
         {
             object p = new object();
             lockHandle = null;
-            sf(p);
+            SetLockObject(p);
             lockRefCount = 0;
         }
         lockRefCount++;
@@ -890,7 +892,7 @@ internal partial class Module1
         bool result = false;
         if (HasLock())
         {
-            Monitor.Enter(sg());
+            Monitor.Enter(GetLockObject());
             result = true;
         }
         return result;
@@ -903,7 +905,7 @@ internal partial class Module1
         bool result = false;
         if (HasLock())
         {
-            Monitor.Exit(sg());
+            Monitor.Exit(GetLockObject());
             result = true;
         }
         return result;
@@ -923,7 +925,7 @@ internal partial class Module1
         lockRefCount--;
         if (lockRefCount == 0)
         {
-            sh();
+            DestroyLockObject();
         }
     }
 
@@ -938,9 +940,9 @@ internal partial class Module1
         if (InitializeLock())
         {
             IntPtr ptr = Marshal.AllocHGlobal(128);
-            dg = (delegate*<void>*)_encode_pointer(ptr.ToPointer());
-            dh = dg;
-            df = 32u;
+            __onexitbegin_m = (delegate*<void>*)_encode_pointer(ptr.ToPointer());
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size = 32u;
             result = 1;
         }
         return result;
@@ -966,7 +968,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static ModuleHandle GetThisModuleHandle()
     {
-        return typeof(b.ThisModule).Module.ModuleHandle;
+        return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
     }
 
     /// <summary>

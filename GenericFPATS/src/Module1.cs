@@ -17,11 +17,11 @@ using System.Threading;
         [FixedAddressValueType]
         internal static int _initializing;
         [FixedAddressValueType]
-        internal static b.Progress.State _loadState;
+        internal static CrtImplementationDetails.Progress.State _loadState;
         [FixedAddressValueType]
         internal static bool _exitPending;
         [FixedAddressValueType]
-        internal static b.Progress.State _unloadState;
+        internal static CrtImplementationDetails.Progress.State _unloadState;
         /// <summary>
         /// _domainAttached must be nonzero before OnDomainExit does anything at all.
         /// ResetDomainFlag sets it back to 0, which turns domain exit handling into a no-op.
@@ -29,9 +29,9 @@ using System.Threading;
         [FixedAddressValueType]
         internal static int _domainAttached;
         [FixedAddressValueType]
-        internal static b.Progress.State _startupState;
+        internal static CrtImplementationDetails.Progress.State _startupState;
         [FixedAddressValueType]
-        internal static b.Progress.State _shutdownState;
+        internal static CrtImplementationDetails.Progress.State _shutdownState;
         /// <summary>
         /// __exit_list_size_app_domain holds the slot count of the per-domain exit list.
         /// _initatexit_app_domain sets it to 32, matching a 128-byte block.
@@ -54,8 +54,8 @@ using System.Threading;
         internal static unsafe void* _managedHandle;
         /// <summary>
         /// _lockDepth counts EnsureManagedHandle calls that have not yet been matched by
-        /// DecrementLockDepth. When it drops to 0, pd() runs, so each Ensure call needs exactly one
-        /// matching Decrement.
+        /// DecrementLockDepth. When it drops to 0, DestroyLockObject() runs, so each Ensure call
+        /// needs exactly one matching Decrement.
         /// </summary>
         [FixedAddressValueType]
         internal static int _lockDepth;
@@ -640,15 +640,16 @@ using System.Threading;
             return 0;
         }
         /// <summary>
-        /// Returns true in two cases. The first is nt() being true while cx is false. The second is
-        /// nu() being true while cz is false and the native startup state is still __uninitialized.
-        /// Every other combination gives false.
+        /// Returns true in two cases. The first is HasPerProcess() being true while
+        /// perProcessInitialized is false. The second is HasNative() being true while
+        /// nativeInitialized is false and the native startup state is still __uninitialized. Every
+        /// other combination gives false.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
         internal static bool ShouldRunNativeExit()
         {
             int p;
-            if ((nt() && !cx) || (nu() && !cz && __native_startup_state == __enative_startup_state.__uninitialized))
+            if ((HasPerProcess() && !perProcessInitialized) || (HasNative() && !nativeInitialized && __native_startup_state == __enative_startup_state.__uninitialized))
             {
                 p = 1;
             }
@@ -672,35 +673,36 @@ using System.Threading;
         }
         internal static void ResetStartupState()
         {
-            _startupState = b.Progress.State.Uninitialized;
+            _startupState = CrtImplementationDetails.Progress.State.Uninitialized;
         }
         internal static void ResetUnloadState()
         {
-            _unloadState = b.Progress.State.Uninitialized;
+            _unloadState = CrtImplementationDetails.Progress.State.Uninitialized;
         }
         internal static void ResetShutdownState()
         {
-            _shutdownState = b.Progress.State.Uninitialized;
+            _shutdownState = CrtImplementationDetails.Progress.State.Uninitialized;
         }
         internal static void ResetLoadState()
         {
-            _loadState = b.Progress.State.Uninitialized;
+            _loadState = CrtImplementationDetails.Progress.State.Uninitialized;
         }
         /// <summary>
-        /// The message is stored in the handle block before nw() runs. If nw() throws, the load
-        /// failure report then carries this default-domain text instead of an older one.
+        /// The message is stored in the handle block before InitializeDefaultDomainCore() runs. If
+        /// InitializeDefaultDomainCore() throws, the load failure report then carries this
+        /// default-domain text instead of an older one.
         /// </summary>
-        internal static unsafe void ReportDefaultDomainFailure(b.LanguageSupport* p)
+        internal static unsafe void ReportDefaultDomainFailure(CrtImplementationDetails.LanguageSupport* p)
         {
             SetHandleMessage((ManagedHandleBlock*)p, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-            nw();
+            InitializeDefaultDomainCore();
         }
         /// <summary>
         /// The message is set first so that a failure while registering OnDomainExit is reported
         /// with this text. Registration happens only after the message is in place.
         /// </summary>
         [DebuggerStepThrough]
-        internal static unsafe void ReportUnloadRegistrationFailure(b.LanguageSupport* p)
+        internal static unsafe void ReportUnloadRegistrationFailure(CrtImplementationDetails.LanguageSupport* p)
         {
             SetHandleMessage((ManagedHandleBlock*)p, "The C++ module failed to load during registration for the unload events.\n");
             // OnDomainExit is the handler registered here. Its once-guard and its _domainAttached
@@ -713,22 +715,24 @@ using System.Threading;
         }
         /// <summary>
         /// The cookie is ignored and the result is always 0. The order matters here. _exit_callback
-        /// runs before cx is cleared, and _cexit runs before the native startup state is reset, so
-        /// nothing sees the state as uninitialized while native exit work is still running.
+        /// runs before perProcessInitialized is cleared, and _cexit runs before the native startup
+        /// state is reset, so nothing sees the state as uninitialized while native exit work is
+        /// still running.
         /// </summary>
         internal static unsafe int RunExitCallbacks(void* cookie)
         {
             _exit_callback();
-            cx = false;
-            // The _cexit and state-reset step happens at most once per setting of de, because de
-            // is cleared immediately afterwards.
-            if (de)
+            perProcessInitialized = false;
+            // The _cexit and state-reset step happens at most once per setting of
+            // nativeStartedByModule, because nativeStartedByModule is cleared immediately
+            // afterwards.
+            if (nativeStartedByModule)
             {
                 _cexit();
                 __native_startup_state = __enative_startup_state.__uninitialized;
-                de = false;
+                nativeStartedByModule = false;
             }
-            cz = false;
+            nativeInitialized = false;
             return 0;
         }
         /// <summary>
@@ -746,35 +750,35 @@ using System.Threading;
             if (_domainAttached != 0 && Interlocked.Exchange(ref _initializing, 1) == 0)
             {
                 // The decrement result is captured before the callback runs. Only the caller that
-                // brings da to 0 goes on to call oo(). Every caller that gets here runs
-                // _app_exit_callback.
-                bool p = Interlocked.Decrement(ref da) == 0;
+                // brings domainCount to 0 goes on to call UninitializeDefaultDomain(). Every caller
+                // that gets here runs _app_exit_callback.
+                bool p = Interlocked.Decrement(ref domainCount) == 0;
                 _app_exit_callback();
                 if ((byte)(p ? 1 : 0) != 0)
                 {
-                    oo();
+                    UninitializeDefaultDomain();
                 }
             }
         }
         /// <summary>
-        /// This undoes the da increment made in RunManagedStartup after a failed start, using the
-        /// same last-one-calls-oo() rule as OnDomainExit. Exceptions thrown here are chained onto
-        /// innerException and not allowed to escape. The caller can then still report the original
-        /// load failure.
+        /// This undoes the domainCount increment made in RunManagedStartup after a failed start,
+        /// using the same last-one-calls-UninitializeDefaultDomain() rule as OnDomainExit.
+        /// Exceptions thrown here are chained onto innerException and not allowed to escape. The
+        /// caller can then still report the original load failure.
         /// </summary>
         [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
         [DebuggerStepThrough]
-        internal static unsafe void HandleUnloadFailure(b.LanguageSupport* p, Exception innerException)
+        internal static unsafe void HandleUnloadFailure(CrtImplementationDetails.LanguageSupport* p, Exception innerException)
         {
             try
             {
                 // This decrement balances the single increment from RunManagedStartup. Calling it
-                // without that increment would drive da below its true count.
-                bool w = (byte)(Interlocked.Decrement(ref da) == 0 ? 1 : 0) != 0;
+                // without that increment would drive domainCount below its true count.
+                bool w = (byte)(Interlocked.Decrement(ref domainCount) == 0 ? 1 : 0) != 0;
                 RunAppExitCallback();
                 if (w)
                 {
-                    oo();
+                    UninitializeDefaultDomain();
                 }
             }
             catch (Exception fr)
@@ -791,15 +795,17 @@ using System.Threading;
             }
         }
         /// <summary>
-        /// This runs the managed startup step ok(p). It keeps da balanced on failure and turns any
-        /// exception into a load failure that carries the message last stored in p's handle block.
+        /// This runs the managed startup step InitializeModuleCore(p). It keeps domainCount
+        /// balanced on failure and turns any exception into a load failure that carries the message
+        /// last stored in p's handle block.
         /// </summary>
         [DebuggerStepThrough]
         [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-        internal static unsafe void RunManagedStartup(b.LanguageSupport* p)
+        internal static unsafe void RunManagedStartup(CrtImplementationDetails.LanguageSupport* p)
         {
-            // t records whether da was incremented. The failure paths call HandleUnloadFailure
-            // only when it is true, so a failure before the increment never causes a decrement.
+            // t records whether domainCount was incremented. The failure paths call
+            // HandleUnloadFailure only when it is true, so a failure before the increment never
+            // causes a decrement.
             bool t = false;
             RuntimeHelpers.PrepareConstrainedRegions();
             try
@@ -817,10 +823,10 @@ using System.Threading;
                 }
                 finally
                 {
-                    Interlocked.Increment(ref da);
+                    Interlocked.Increment(ref domainCount);
                     t = true;
                 }
-                ok(p);
+                InitializeModuleCore(p);
             }
             catch (Exception ax)
             {
@@ -846,7 +852,7 @@ using System.Threading;
         /// GCHandle, so it must be allocated through here before SetHandleMessage or
         /// GetHandleMessage is used on it.
         /// </summary>
-        internal static unsafe b.LanguageSupport* AllocateManagedHandle(b.LanguageSupport* p)
+        internal static unsafe CrtImplementationDetails.LanguageSupport* AllocateManagedHandle(CrtImplementationDetails.LanguageSupport* p)
         {
             AllocHandleBlock((ManagedHandleBlock*)p);
             return p;
@@ -855,7 +861,7 @@ using System.Threading;
         /// Frees the handle made by AllocateManagedHandle. Afterwards the block's first int is 0
         /// and the block must not be used for messages until it is allocated again.
         /// </summary>
-        internal static unsafe void FreeManagedHandle(b.LanguageSupport* p)
+        internal static unsafe void FreeManagedHandle(CrtImplementationDetails.LanguageSupport* p)
         {
             FreeHandleBlock((ManagedHandleBlock*)p);
         }
@@ -916,15 +922,15 @@ using System.Threading;
             return null;
         }
         /// <summary>
-        /// True exactly when pc() returns a non-null reference. TryEnterHandleLock, ExitHandleLock
-        /// and EnsureAndCheckHandle all depend on this test.
+        /// True exactly when GetLockObject() returns a non-null reference. TryEnterHandleLock,
+        /// ExitHandleLock and EnsureAndCheckHandle all depend on this test.
         /// </summary>
         [DebuggerStepThrough]
         [return: MarshalAs(UnmanagedType.U1)]
         internal static bool HasManagedHandle()
         {
             int p;
-            if (pc() == null)
+            if (GetLockObject() == null)
             {
                 p = 0;
             }
@@ -936,8 +942,8 @@ using System.Threading;
         }
         /// <summary>
         /// Each call raises _lockDepth by one and must be paired with one DecrementLockDepth. If no
-        /// handle exists yet, a new object is passed to pb() and the depth is reset to 0 first, so
-        /// the count starts at 1 for that first caller.
+        /// handle exists yet, a new object is passed to SetLockObject() and the depth is reset to 0
+        /// first, so the count starts at 1 for that first caller.
         /// </summary>
         [DebuggerStepThrough]
         internal static unsafe void EnsureManagedHandle()
@@ -945,17 +951,18 @@ using System.Threading;
             if (!HasManagedHandle())
             {
                 object p = new object();
-                // _managedHandle is cleared before pb() runs, so pb() starts from an unset handle
-                // rather than a stale one.
+                // _managedHandle is cleared before SetLockObject() runs, so SetLockObject() starts
+                // from an unset handle rather than a stale one.
                 _managedHandle = null;
-                pb(p);
+                SetLockObject(p);
                 _lockDepth = 0;
             }
             _lockDepth = _lockDepth + 1;
         }
         /// <summary>
-        /// Takes the Monitor on the pc() object only when one exists. It returns whether the lock
-        /// was actually taken, and callers should call ExitHandleLock only after a true result.
+        /// Takes the Monitor on the GetLockObject() object only when one exists. It returns whether
+        /// the lock was actually taken, and callers should call ExitHandleLock only after a true
+        /// result.
         /// </summary>
         [DebuggerStepThrough]
         [return: MarshalAs(UnmanagedType.U1)]
@@ -964,7 +971,7 @@ using System.Threading;
             bool p = false;
             if (HasManagedHandle())
             {
-                Monitor.Enter(pc());
+                Monitor.Enter(GetLockObject());
                 p = true;
             }
             return p;
@@ -981,7 +988,7 @@ using System.Threading;
             bool p = false;
             if (HasManagedHandle())
             {
-                Monitor.Exit(pc());
+                Monitor.Exit(GetLockObject());
                 p = true;
             }
             return p;
@@ -998,8 +1005,8 @@ using System.Threading;
             return HasManagedHandle();
         }
         /// <summary>
-        /// When the count reaches exactly 0, pd() runs. Calling this more times than
-        /// EnsureManagedHandle was called skips past 0 and pd() never runs again.
+        /// When the count reaches exactly 0, DestroyLockObject() runs. Calling this more times than
+        /// EnsureManagedHandle was called skips past 0 and DestroyLockObject() never runs again.
         /// </summary>
         [DebuggerStepThrough]
         internal static void DecrementLockDepth()
@@ -1007,12 +1014,13 @@ using System.Threading;
             _lockDepth = _lockDepth - 1;
             if (_lockDepth == 0)
             {
-                pd();
+                DestroyLockObject();
             }
         }
         /// <summary>
         /// Returns 1 only when the handle check passes and the list was set up, and 0 otherwise.
-        /// The list starts empty, with dk equal to dj and room for di = 32 slots.
+        /// The list starts empty, with __onexitend_m equal to __onexitbegin_m and room for
+        /// __exit_list_size = 32 slots.
         /// </summary>
         [DebuggerStepThrough]
         internal static unsafe int _initatexit_m()
@@ -1021,13 +1029,13 @@ using System.Threading;
             int t = 0;
             if (EnsureAndCheckHandle() == w)
             {
-                // 128 bytes gives 32 slots of 4 bytes each, matching di = 32 and the 32-bit layout
-                // used for handles in this file. Changing one of these without the other changes
-                // how many exit entries fit.
+                // 128 bytes gives 32 slots of 4 bytes each, matching __exit_list_size = 32 and the
+                // 32-bit layout used for handles in this file. Changing one of these without the
+                // other changes how many exit entries fit.
                 nint p = Marshal.AllocHGlobal(128);
-                dj = (delegate*<void>*)_encode_pointer((void*)p);
-                dk = dj;
-                di = 32u;
+                __onexitbegin_m = (delegate*<void>*)_encode_pointer((void*)p);
+                __onexitend_m = __onexitbegin_m;
+                __exit_list_size = 32u;
                 t = 1;
             }
             return t;
@@ -1052,13 +1060,13 @@ using System.Threading;
             return 1;
         }
         /// <summary>
-        /// The module is found through the type b.ThisModule. Method tokens passed to
-        /// ResolveMethodPointer are resolved against that module.
+        /// The module is found through the type CrtImplementationDetails.ThisModule. Method tokens
+        /// passed to ResolveMethodPointer are resolved against that module.
         /// </summary>
         [DebuggerStepThrough]
         internal static ModuleHandle GetThisModuleHandle()
         {
-            return typeof(b.ThisModule).Module.ModuleHandle;
+            return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
         }
         /// <summary>
         /// The incoming pointer's value is used as a 32-bit metadata token. It is resolved in this
