@@ -30,9 +30,8 @@ size_t wcstombs(char *dest, const uint16_t *src, size_t count)
     return written;
 }
 
-/* The MFC base-class calls of the exit jobs: 001's vq (from ExitApp) and 002's ExitApp answer 0;
-   001's vt (from DestroyApp) and 002's PreExitApp have nothing to do here. */
-int vq(void *app) { return 0; }
+/* The MFC base-class calls of the exit jobs: ExitApp (from GenericFPA's ExitApp and GenericFPATS's
+   AppExitInstance) answers 0; DestroyApp and PreExitApp have nothing to do here. */
 int ExitApp(void *app) { return 0; }
-void vt(void *app) { }
+void DestroyApp(void *app) { }
 void PreExitApp(void *app) { }

@@ -100,12 +100,12 @@ internal partial class Module1
     [DllImport("MSVCR80.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    public extern static void th(string p0, System.Exception p1);
+    public extern static void ThrowLoadFailure(string p0, System.Exception p1);
 
     [DllImport("msvcr80.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    public extern static void th(string p0);
+    public extern static void ThrowLoadFailure(string p0);
 
     [DllImport("msvcr80.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
@@ -115,12 +115,12 @@ internal partial class Module1
     [DllImport("MSVCR80.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    public extern static void tj(System.Exception p0, System.Exception p1);
+    public extern static void ChainExceptions(System.Exception p0, System.Exception p1);
 
     [DllImport("MSVCR80.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    public extern static void tk(EventHandler p0);
+    public extern static void RegisterUnloadHandler(EventHandler p0);
 
     [DllImport("MSVCR80.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
@@ -415,7 +415,7 @@ internal partial class Module1
     [DllImport("MSVCR80.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    public extern static unsafe sbyte* vy(sbyte* p0, sbyte* p1);
+    public extern static unsafe sbyte* FindSubstring(sbyte* p0, sbyte* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("MFC80U.DLL", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
@@ -459,7 +459,7 @@ internal partial class Module1
     [DllImport("MFC80U.DLL", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    public extern static unsafe int vq(CWinApp* p0);
+    public extern static unsafe int ExitApp(CWinApp* p0);
 
     [DllImport("MSVCR80.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [SuppressUnmanagedCodeSecurity]
@@ -494,7 +494,7 @@ internal partial class Module1
     [DllImport("MFC80U.DLL", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    public extern static unsafe void vt(CWinApp* p0);
+    public extern static unsafe void DestroyApp(CWinApp* p0);
 
     [DllImport("MFC80U.DLL", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [SuppressUnmanagedCodeSecurity]
@@ -680,7 +680,7 @@ internal partial class Module1
     internal unsafe static void RegisterDomainUnload(CrtImplementationDetails.LanguageSupport* p)
     {
         SetStringHandle((ManagedHandleBlock*)p, "The C++ module failed to load during registration for the unload events.\n");
-        tk(new EventHandler(OnDomainUnload));
+        RegisterUnloadHandler(new EventHandler(OnDomainUnload));
     }
 
     internal static void RunAppExitCallback()
@@ -725,8 +725,8 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Errors raised during cleanup are caught so they reach tj together with innerException
-    /// instead of replacing it.
+    /// Errors raised during cleanup are caught so they reach ChainExceptions together with
+    /// innerException instead of replacing it.
     /// </summary>
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [DebuggerStepThrough]
@@ -743,11 +743,11 @@ internal partial class Module1
         }
         catch (Exception ex)
         {
-            tj(innerException, ex);
+            ChainExceptions(innerException, ex);
         }
         catch
         {
-            tj(innerException, null);
+            ChainExceptions(innerException, null);
         }
     }
 
@@ -782,7 +782,7 @@ internal partial class Module1
             {
                 CleanupOnFailure(p, innerException);
             }
-            th(GetStringHandle((ManagedHandleBlock*)p), innerException);
+            ThrowLoadFailure(GetStringHandle((ManagedHandleBlock*)p), innerException);
         }
         catch
         {
@@ -790,7 +790,7 @@ internal partial class Module1
             {
                 CleanupOnFailure(p, null);
             }
-            th(GetStringHandle((ManagedHandleBlock*)p), null);
+            ThrowLoadFailure(GetStringHandle((ManagedHandleBlock*)p), null);
         }
     }
 
@@ -986,7 +986,7 @@ internal partial class Module1
 
     internal unsafe static void DestroyApp(CGenericFPAApp* p)
     {
-        vt((CWinApp*)p);
+        DestroyApp((CWinApp*)p);
     }
 
     /// <summary>
@@ -1003,7 +1003,7 @@ internal partial class Module1
         }
         while (num < 64);
         ThreadInfo.getInstance().freeMembers();
-        return vq((CWinApp*)p);
+        return ExitApp((CWinApp*)p);
     }
 
     /// <summary>
@@ -1448,7 +1448,7 @@ internal partial class Module1
 
     internal unsafe static sbyte* strstr(sbyte* _Str, sbyte* _SubStr)
     {
-        return vy(_Str, _SubStr);
+        return FindSubstring(_Str, _SubStr);
     }
 
     internal unsafe static void* OperatorNew(uint nSize)

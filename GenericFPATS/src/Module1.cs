@@ -369,11 +369,11 @@ using System.Threading;
         [DllImport("MSVCR80.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        public static extern unsafe int ParseLong(sbyte* p0);
+        public static extern unsafe int atol(sbyte* p0);
         [DllImport("MSVCR80.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        public static extern unsafe int ParseInt(sbyte* p0);
+        public static extern unsafe int atoi(sbyte* p0);
         [DllImport("MSVCR80.dll", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
