@@ -15,7 +15,7 @@ using System.Threading;
         /// native side sees.
         /// </summary>
         [FixedAddressValueType]
-        internal static int _initializing;
+        internal static int _unloadHandled;
         [FixedAddressValueType]
         internal static CrtImplementationDetails.Progress.State _loadState;
         [FixedAddressValueType]
@@ -587,7 +587,7 @@ using System.Threading;
         /// with the vcclrit reason left at uint.MaxValue.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        internal static bool ShouldSkipNativeInit()
+        internal static bool CanInitialize()
         {
             int t;
             // uint.MaxValue is the unset marker for both reason fields. Checking it first means
@@ -646,7 +646,7 @@ using System.Threading;
         /// other combination gives false.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        internal static bool ShouldRunNativeExit()
+        internal static bool NeedsInitialization()
         {
             int p;
             if ((HasPerProcess() && !perProcessInitialized) || (HasNative() && !nativeInitialized && __native_startup_state == __enative_startup_state.__uninitialized))
@@ -663,9 +663,9 @@ using System.Threading;
         {
             _domainAttached = 0;
         }
-        internal static void ResetInitFlag()
+        internal static void ResetUnloadHandled()
         {
-            _initializing = 0;
+            _unloadHandled = 0;
         }
         internal static void ResetExitPending()
         {
@@ -692,7 +692,7 @@ using System.Threading;
         /// InitializeDefaultDomainCore() throws, the load failure report then carries this
         /// default-domain text instead of an older one.
         /// </summary>
-        internal static unsafe void ReportDefaultDomainFailure(CrtImplementationDetails.LanguageSupport* p)
+        internal static unsafe void InitializeDefaultDomain(CrtImplementationDetails.LanguageSupport* p)
         {
             SetHandleMessage((ManagedHandleBlock*)p, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
             InitializeDefaultDomainCore();
@@ -702,7 +702,7 @@ using System.Threading;
         /// with this text. Registration happens only after the message is in place.
         /// </summary>
         [DebuggerStepThrough]
-        internal static unsafe void ReportUnloadRegistrationFailure(CrtImplementationDetails.LanguageSupport* p)
+        internal static unsafe void RegisterDomainUnload(CrtImplementationDetails.LanguageSupport* p)
         {
             SetHandleMessage((ManagedHandleBlock*)p, "The C++ module failed to load during registration for the unload events.\n");
             // OnDomainExit is the handler registered here. Its once-guard and its _domainAttached
@@ -745,9 +745,9 @@ using System.Threading;
         internal static void OnDomainExit(object source, EventArgs arguments)
         {
             // Two conditions must both hold. _domainAttached must be nonzero, and this call must
-            // be the one that swaps _initializing from 0 to 1. Concurrent or repeated unload
-            // events therefore run the body once until ResetInitFlag is called.
-            if (_domainAttached != 0 && Interlocked.Exchange(ref _initializing, 1) == 0)
+            // be the one that swaps _unloadHandled from 0 to 1. Concurrent or repeated unload
+            // events therefore run the body once until ResetUnloadHandled is called.
+            if (_domainAttached != 0 && Interlocked.Exchange(ref _unloadHandled, 1) == 0)
             {
                 // The decrement result is captured before the callback runs. Only the caller that
                 // brings domainCount to 0 goes on to call UninitializeDefaultDomain(). Every caller
@@ -768,7 +768,7 @@ using System.Threading;
         /// </summary>
         [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
         [DebuggerStepThrough]
-        internal static unsafe void HandleUnloadFailure(CrtImplementationDetails.LanguageSupport* p, Exception innerException)
+        internal static unsafe void CleanupOnFailure(CrtImplementationDetails.LanguageSupport* p, Exception innerException)
         {
             try
             {
@@ -804,7 +804,7 @@ using System.Threading;
         internal static unsafe void RunManagedStartup(CrtImplementationDetails.LanguageSupport* p)
         {
             // t records whether domainCount was incremented. The failure paths call
-            // HandleUnloadFailure only when it is true, so a failure before the increment never
+            // CleanupOnFailure only when it is true, so a failure before the increment never
             // causes a decrement.
             bool t = false;
             RuntimeHelpers.PrepareConstrainedRegions();
@@ -832,7 +832,7 @@ using System.Threading;
             {
                 if (t)
                 {
-                    HandleUnloadFailure(p, ax);
+                    CleanupOnFailure(p, ax);
                 }
                 // The message is read when the failure happens, not when startup began. It
                 // therefore reflects the latest SetHandleMessage on this block.
@@ -842,7 +842,7 @@ using System.Threading;
             {
                 if (t)
                 {
-                    HandleUnloadFailure(p, (Exception)null);
+                    CleanupOnFailure(p, (Exception)null);
                 }
                 ThrowLoadFailure(GetHandleMessage((ManagedHandleBlock*)p), (Exception)null);
             }
