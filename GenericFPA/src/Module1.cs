@@ -715,9 +715,9 @@ internal partial class Module1
         // decrement brings domainCount to zero.
         if (domainInitialized != 0 && Interlocked.Exchange(ref unloadHandled, 1) == 0)
         {
-            bool flag = Interlocked.Decrement(ref domainCount) == 0;
+            bool lastDomain = Interlocked.Decrement(ref domainCount) == 0;
             _app_exit_callback();
-            if (flag)
+            if (lastDomain)
             {
                 UninitializeDefaultDomain();
             }
@@ -734,9 +734,9 @@ internal partial class Module1
     {
         try
         {
-            bool num = Interlocked.Decrement(ref domainCount) == 0;
+            bool lastDomain = Interlocked.Decrement(ref domainCount) == 0;
             RunAppExitCallback();
-            if (num)
+            if (lastDomain)
             {
                 UninitializeDefaultDomain();
             }
@@ -755,7 +755,7 @@ internal partial class Module1
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     internal unsafe static void InitializeModule(CrtImplementationDetails.LanguageSupport* p)
     {
-        bool flag = false;
+        bool incremented = false;
         RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
@@ -764,21 +764,22 @@ internal partial class Module1
             SetStringHandle((ManagedHandleBlock*)p, "The C++ module failed to load.\n");
             RuntimeHelpers.PrepareConstrainedRegions();
             // The increment and the flag are set inside the finally of an empty constrained region,
-            // which a thread abort cannot interrupt. So domainCount is raised exactly when flag is
-            // true, and CleanupOnFailure only undoes an increment that really happened.
+            // which a thread abort cannot interrupt. So domainCount is raised exactly when
+            // incremented is true, and CleanupOnFailure only undoes an increment that really
+            // happened.
             try
             {
             }
             finally
             {
                 Interlocked.Increment(ref domainCount);
-                flag = true;
+                incremented = true;
             }
             InitializeModuleCore(p);
         }
         catch (Exception innerException)
         {
-            if (flag)
+            if (incremented)
             {
                 CleanupOnFailure(p, innerException);
             }
@@ -786,7 +787,7 @@ internal partial class Module1
         }
         catch
         {
-            if (flag)
+            if (incremented)
             {
                 CleanupOnFailure(p, null);
             }
@@ -995,13 +996,13 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int ExitApp(CGenericFPAApp* p)
     {
-        int num = 0;
+        int slot = 0;
         do
         {
-            Local_CloseOneInstance((byte)num);
-            num++;
+            Local_CloseOneInstance((byte)slot);
+            slot++;
         }
-        while (num < 64);
+        while (slot < ThreadInfo.SlotCount);
         ThreadInfo.getInstance().freeMembers();
         return ExitApp((CWinApp*)p);
     }
@@ -1014,34 +1015,34 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int Local_OpenOneInstance(byte fpa)
     {
-        if (fpa >= 64)
+        if (fpa >= ThreadInfo.SlotCount)
         {
             return -2;
         }
-        int num = (int)fpa;
+        int slot = fpa;
         ThreadInfo threadInfo = ThreadInfo.getInstance();
         if (ThreadInfo.initialized == 0)
         {
             return 0;
         }
-        if (threadInfo.GetEnabled(num))
+        if (threadInfo.GetEnabled(slot))
         {
             return 0;
         }
-        if (threadInfo.GetInit(num))
+        if (threadInfo.GetInit(slot))
         {
             return 0;
         }
         // The lock is held from before the thread starts until the request is flagged and pulsed.
         // Code that takes this lock therefore sees the request record only once it is complete.
-        object @lock = threadInfo.GetLock(num);
+        object @lock = threadInfo.GetLock(slot);
         Monitor.Enter(@lock);
         Thread thread = new Thread(ThreadInfo.ThreadProc);
-        threadInfo.SetThread(num, thread);
-        threadInfo.SetStop(num, parameter: false);
-        threadInfo.SetExitStatus(num, parameter: false);
-        thread.Start(num);
-        ThreadInfo.FuncCall funcData = threadInfo.GetFuncData(num);
+        threadInfo.SetThread(slot, thread);
+        threadInfo.SetStop(slot, parameter: false);
+        threadInfo.SetExitStatus(slot, parameter: false);
+        thread.Start(slot);
+        ThreadInfo.FuncCall funcData = threadInfo.GetFuncData(slot);
         funcData.funcId = 6;
         funcData.param1 = 0;
         funcData.param2 = 0;
@@ -1049,24 +1050,22 @@ internal partial class Module1
         funcData.param4 = 0;
         funcData.param5 = 0;
         funcData.result = 0;
-        threadInfo.SetRequest(num, parameter: true);
+        threadInfo.SetRequest(slot, parameter: true);
         Monitor.Pulse(@lock);
         Monitor.Exit(@lock);
-        DateTime now = DateTime.Now;
-        TimeSpan _TimeSpan = default(TimeSpan);
+        DateTime start = DateTime.Now;
         // Polls every 10 ms. With global_timeoutShort at 3 that is about 300 polls before the slot
         // is reopened by force.
-        if (threadInfo.GetRequest(num))
+        if (threadInfo.GetRequest(slot))
         {
             do
             {
-                _TimeSpan = DateTime.Now - now;
-                if (_TimeSpan.TotalSeconds >= (double)global_timeoutShort)
+                if ((DateTime.Now - start).TotalSeconds >= global_timeoutShort)
                 {
                     // After a timeout the forced reopen decides the code: -16 when it returns 1,
                     // -32 otherwise. The result of this call's request 6 is not returned in this
                     // case.
-                    if (Local_ForcedReopenInstance((byte)num) == 1)
+                    if (Local_ForcedReopenInstance((byte)slot) == 1)
                     {
                         return -16;
                     }
@@ -1074,7 +1073,7 @@ internal partial class Module1
                 }
                 Sleep(10u);
             }
-            while (threadInfo.GetRequest(num));
+            while (threadInfo.GetRequest(slot));
         }
         Monitor.Enter(@lock);
         switch (funcData.result)
@@ -1082,11 +1081,11 @@ internal partial class Module1
             // Only result 1 marks the slot opened and enabled. Any other result sets stop and
             // pulses so the worker can leave, and the slot stays closed.
             case 1:
-                threadInfo.SetInit(num, parameter: true);
-                threadInfo.SetEnabled(num, parameter: true);
+                threadInfo.SetInit(slot, parameter: true);
+                threadInfo.SetEnabled(slot, parameter: true);
                 break;
             default:
-                threadInfo.SetStop(num, parameter: true);
+                threadInfo.SetStop(slot, parameter: true);
                 Monitor.Pulse(@lock);
                 break;
         }
@@ -1100,19 +1099,19 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int Local_CloseOneInstance(byte fpa)
     {
-        if (fpa >= 64)
+        if (fpa >= ThreadInfo.SlotCount)
         {
             return -2;
         }
         ThreadInfo threadInfo = ThreadInfo.getInstance();
-        int num = (int)fpa;
-        if (!threadInfo.GetInit(num))
+        int slot = fpa;
+        if (!threadInfo.GetInit(slot))
         {
             return 0;
         }
-        object @lock = threadInfo.GetLock(num);
+        object @lock = threadInfo.GetLock(slot);
         Monitor.Enter(@lock);
-        ThreadInfo.FuncCall funcData = threadInfo.GetFuncData(num);
+        ThreadInfo.FuncCall funcData = threadInfo.GetFuncData(slot);
         funcData.funcId = 14;
         funcData.param1 = 0;
         funcData.param2 = 0;
@@ -1120,23 +1119,21 @@ internal partial class Module1
         funcData.param4 = 0;
         funcData.param5 = 0;
         funcData.result = 0;
-        threadInfo.SetRequest(num, parameter: true);
-        threadInfo.SetStop(num, parameter: true);
+        threadInfo.SetRequest(slot, parameter: true);
+        threadInfo.SetStop(slot, parameter: true);
         Monitor.Pulse(@lock);
         Monitor.Exit(@lock);
-        DateTime now = DateTime.Now;
-        TimeSpan _TimeSpan = default(TimeSpan);
-        Thread thread = threadInfo.GetThread(num);
+        DateTime start = DateTime.Now;
+        Thread thread = threadInfo.GetThread(slot);
         // Success needs all three conditions: request cleared, thread ended and exit status set.
         // The flags are sampled before the timeout test and the sleep, so each check acts on
         // values up to 10 ms old.
         while (true)
         {
-            bool request = threadInfo.GetRequest(num);
+            bool request = threadInfo.GetRequest(slot);
             bool isAlive = thread.IsAlive;
-            bool exitStatus = threadInfo.GetExitStatus(num);
-            _TimeSpan = DateTime.Now - now;
-            if (_TimeSpan.TotalSeconds >= (double)global_timeoutShort)
+            bool exitStatus = threadInfo.GetExitStatus(slot);
+            if ((DateTime.Now - start).TotalSeconds >= global_timeoutShort)
             {
                 break;
             }
@@ -1149,10 +1146,10 @@ internal partial class Module1
                 // marked opened and stop still set.
                 if (result == 1)
                 {
-                    threadInfo.SetStop(num, parameter: false);
-                    threadInfo.SetEnabled(num, parameter: false);
-                    threadInfo.SetInit(num, parameter: false);
-                    threadInfo.SetExitStatus(num, parameter: false);
+                    threadInfo.SetStop(slot, parameter: false);
+                    threadInfo.SetEnabled(slot, parameter: false);
+                    threadInfo.SetInit(slot, parameter: false);
+                    threadInfo.SetExitStatus(slot, parameter: false);
                 }
                 Monitor.Exit(@lock);
                 return result;
@@ -1160,13 +1157,13 @@ internal partial class Module1
         }
         // On timeout the worker is aborted and every slot flag is cleared, so the slot can be
         // opened again.
-        threadInfo.GetThread(num).Abort();
-        threadInfo.CreateNewLockObject(num);
-        threadInfo.SetRequest(num, parameter: false);
-        threadInfo.SetStop(num, parameter: false);
-        threadInfo.SetEnabled(num, parameter: false);
-        threadInfo.SetInit(num, parameter: false);
-        threadInfo.SetExitStatus(num, parameter: false);
+        threadInfo.GetThread(slot).Abort();
+        threadInfo.CreateNewLockObject(slot);
+        threadInfo.SetRequest(slot, parameter: false);
+        threadInfo.SetStop(slot, parameter: false);
+        threadInfo.SetEnabled(slot, parameter: false);
+        threadInfo.SetInit(slot, parameter: false);
+        threadInfo.SetExitStatus(slot, parameter: false);
         return -32;
     }
 
@@ -1178,22 +1175,20 @@ internal partial class Module1
     /// </summary>
     internal unsafe static int Local_ForcedReopenInstance(byte fpa)
     {
-        if (fpa >= 64)
+        if (fpa >= ThreadInfo.SlotCount)
         {
             return -2;
         }
-        int num = (int)fpa;
+        int slot = fpa;
         ThreadInfo threadInfo = ThreadInfo.getInstance();
-        Thread thread = threadInfo.GetThread(num);
+        Thread thread = threadInfo.GetThread(slot);
         thread.Abort();
-        DateTime now = DateTime.Now;
-        TimeSpan timeSpan = default(TimeSpan);
+        DateTime abortStart = DateTime.Now;
         if (thread.IsAlive)
         {
             while (true)
             {
-                timeSpan = DateTime.Now - now;
-                if (!(timeSpan.TotalSeconds >= 2.0))
+                if (!((DateTime.Now - abortStart).TotalSeconds >= 2.0))
                 {
                     Sleep(10u);
                     if (!thread.IsAlive)
@@ -1207,86 +1202,84 @@ internal partial class Module1
         }
         // A fresh lock object is installed after the abort, so the new worker and later callers do
         // not share the monitor the aborted thread used.
-        threadInfo.CreateNewLockObject(num);
-        threadInfo.SetRequest(num, parameter: false);
-        threadInfo.SetStop(num, parameter: false);
-        threadInfo.SetEnabled(num, parameter: false);
-        threadInfo.SetInit(num, parameter: false);
-        threadInfo.SetExitStatus(num, parameter: false);
-        object @lock = threadInfo.GetLock(num);
+        threadInfo.CreateNewLockObject(slot);
+        threadInfo.SetRequest(slot, parameter: false);
+        threadInfo.SetStop(slot, parameter: false);
+        threadInfo.SetEnabled(slot, parameter: false);
+        threadInfo.SetInit(slot, parameter: false);
+        threadInfo.SetExitStatus(slot, parameter: false);
+        object @lock = threadInfo.GetLock(slot);
         Monitor.Enter(@lock);
-        Thread thread2 = new Thread(ThreadInfo.ThreadProc);
-        threadInfo.SetThread(num, thread2);
-        thread2.Start(num);
-        ThreadInfo.FuncCall funcData = threadInfo.GetFuncData(num);
-        funcData.funcId = 14;
-        funcData.param1 = 0;
-        funcData.param2 = 0;
-        funcData.param3 = 0;
-        funcData.param4 = 0;
-        funcData.param5 = 0;
-        funcData.result = 0;
-        threadInfo.SetRequest(num, parameter: true);
+        Thread newThread = new Thread(ThreadInfo.ThreadProc);
+        threadInfo.SetThread(slot, newThread);
+        newThread.Start(slot);
+        ThreadInfo.FuncCall closeCall = threadInfo.GetFuncData(slot);
+        closeCall.funcId = 14;
+        closeCall.param1 = 0;
+        closeCall.param2 = 0;
+        closeCall.param3 = 0;
+        closeCall.param4 = 0;
+        closeCall.param5 = 0;
+        closeCall.result = 0;
+        threadInfo.SetRequest(slot, parameter: true);
         Monitor.Pulse(@lock);
         Monitor.Exit(@lock);
-        DateTime now2 = DateTime.Now;
-        bool flag = false;
-        if (threadInfo.GetRequest(num))
+        DateTime closeStart = DateTime.Now;
+        bool closeTimedOut = false;
+        if (threadInfo.GetRequest(slot))
         {
             while (true)
             {
-                timeSpan = DateTime.Now - now2;
-                if (!(timeSpan.TotalSeconds >= 5.0))
+                if (!((DateTime.Now - closeStart).TotalSeconds >= 5.0))
                 {
                     Sleep(10u);
-                    if (!threadInfo.GetRequest(num))
+                    if (!threadInfo.GetRequest(slot))
                     {
                         break;
                     }
                     continue;
                 }
-                flag = true;
+                closeTimedOut = true;
                 break;
             }
         }
         // Read before the second request is written, since that step zeroes the result field of
         // the record it fetches.
-        int result = funcData.result;
+        int result = closeCall.result;
         // On this early return the slot flags stay cleared, and the new worker is left running
         // without the slot being marked opened.
-        if (flag)
+        if (closeTimedOut)
         {
             return 0;
         }
         Monitor.Enter(@lock);
-        ThreadInfo.FuncCall funcData2 = threadInfo.GetFuncData(num);
-        funcData2.funcId = 6;
-        funcData2.param1 = 0;
-        funcData2.param2 = 0;
-        funcData2.param3 = 0;
-        funcData2.param4 = 0;
-        funcData2.param5 = 0;
-        funcData2.result = 0;
-        threadInfo.SetRequest(num, parameter: true);
+        ThreadInfo.FuncCall openCall = threadInfo.GetFuncData(slot);
+        openCall.funcId = 6;
+        openCall.param1 = 0;
+        openCall.param2 = 0;
+        openCall.param3 = 0;
+        openCall.param4 = 0;
+        openCall.param5 = 0;
+        openCall.result = 0;
+        threadInfo.SetRequest(slot, parameter: true);
         Monitor.Pulse(@lock);
         Monitor.Exit(@lock);
-        DateTime now3 = DateTime.Now;
-        bool flag2 = false;
-        if (threadInfo.GetRequest(num))
+        DateTime openStart = DateTime.Now;
+        bool openTimedOut = false;
+        if (threadInfo.GetRequest(slot))
         {
             while (true)
             {
-                timeSpan = DateTime.Now - now3;
-                if (!(timeSpan.TotalSeconds >= 5.0))
+                if (!((DateTime.Now - openStart).TotalSeconds >= 5.0))
                 {
                     Sleep(10u);
-                    if (!threadInfo.GetRequest(num))
+                    if (!threadInfo.GetRequest(slot))
                     {
                         break;
                     }
                     continue;
                 }
-                flag2 = true;
+                openTimedOut = true;
                 break;
             }
         }
@@ -1294,15 +1287,15 @@ internal partial class Module1
         // The slot is marked opened only if request 14 returned 1 and request 6 answered in time;
         // the value request 6 wrote is not examined. Otherwise the worker is told to stop and is
         // aborted.
-        if (result == 1 && !flag2)
+        if (result == 1 && !openTimedOut)
         {
-            threadInfo.SetInit(num, parameter: true);
-            threadInfo.SetEnabled(num, parameter: true);
+            threadInfo.SetInit(slot, parameter: true);
+            threadInfo.SetEnabled(slot, parameter: true);
         }
         else
         {
-            threadInfo.SetStop(num, parameter: true);
-            threadInfo.GetThread(num).Abort();
+            threadInfo.SetStop(slot, parameter: true);
+            threadInfo.GetThread(slot).Abort();
             Monitor.Pulse(@lock);
         }
         Monitor.Exit(@lock);
@@ -1315,7 +1308,7 @@ internal partial class Module1
     /// </summary>
     internal static int select_instance(byte fpa)
     {
-        if (fpa >= 64)
+        if (fpa >= ThreadInfo.SlotCount)
         {
             return 0;
         }
@@ -1328,19 +1321,19 @@ internal partial class Module1
 
     internal static int F_CloseInstances()
     {
-        int num = 0;
+        int slot = 0;
         int result = 0;
         do
         {
             // All 64 slots are closed even after one fails. The return is 1 if at least one close
             // returned 1.
-            if (Local_CloseOneInstance((byte)num) == 1)
+            if (Local_CloseOneInstance((byte)slot) == 1)
             {
                 result = 1;
             }
-            num++;
+            slot++;
         }
-        while (num < 64);
+        while (slot < ThreadInfo.SlotCount);
         return result;
     }
 
@@ -1359,9 +1352,8 @@ internal partial class Module1
     /// </summary>
     internal static void F_Enable_FPA_index(byte fpa)
     {
-        bool flag = true;
         ThreadInfo threadInfo = ThreadInfo.getInstance();
-        if (threadInfo.GetInit(fpa) == flag)
+        if (threadInfo.GetInit(fpa))
         {
             threadInfo.SetEnabled(fpa, parameter: true);
         }
@@ -1373,9 +1365,8 @@ internal partial class Module1
     /// </summary>
     internal static void F_Disable_FPA_index(byte fpa)
     {
-        bool flag = true;
         ThreadInfo threadInfo = ThreadInfo.getInstance();
-        if (threadInfo.GetInit(fpa) == flag)
+        if (threadInfo.GetInit(fpa))
         {
             threadInfo.SetEnabled(fpa, parameter: false);
         }

@@ -17,7 +17,7 @@ internal class ThreadInfo
         internal int result;
     }
 
-    private const int SlotCount = 64;
+    internal const int SlotCount = 64;
 
     internal static int initialized;
 
