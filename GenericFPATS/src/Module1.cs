@@ -528,14 +528,14 @@ using System.Threading;
             *(int*)p = AfxIsModuleDll();
             // The handle is taken even when the flag is 0. That way offset 4 is always filled
             // before FinishPostDllMain can look at it.
-            HINSTANCE__* t = AfxGetInstanceHandleHelper();
-            *(int*)((nint)p + 4) = (int)t;
+            HINSTANCE__* instance = AfxGetInstanceHandleHelper();
+            *(int*)((nint)p + 4) = (int)instance;
             // InternalDllMain gets reason 1, the Windows process-attach value, only when the
             // module reports itself as a DLL. FinishPostDllMain makes the same check before
             // sending the detach.
             if (*(int*)p != 0)
             {
-                InternalDllMain(t, 1u, null);
+                InternalDllMain(instance, 1u, null);
             }
             return p;
         }
@@ -589,47 +589,20 @@ using System.Threading;
         [return: MarshalAs(UnmanagedType.U1)]
         internal static bool CanInitialize()
         {
-            int t;
             // uint.MaxValue is the unset marker for both reason fields. Checking it first means
             // the 0 and 1 comparisons below only ever see a reason that was actually assigned.
             if (__native_dllmain_reason == uint.MaxValue)
             {
-                t = 0;
-            }
-            else
-            {
-                t = 1;
-            }
-            if ((byte)t == 0)
-            {
                 return true;
-            }
-            int w;
-            if (__native_vcclrit_reason == uint.MaxValue)
-            {
-                w = 0;
-            }
-            else
-            {
-                w = 1;
             }
             // A vcclrit reason that has been set wins over anything the dllmain reason says.
-            if ((byte)w != 0)
+            if (__native_vcclrit_reason != uint.MaxValue)
             {
                 return true;
             }
-            int p;
             // With both reasons checked above, only the attach and detach values 0 and 1 lead to
             // false.
-            if ((byte)(__native_dllmain_reason == 1u ? 1 : 0) == 0 && (byte)(__native_dllmain_reason == 0u ? 1 : 0) == 0)
-            {
-                p = 1;
-            }
-            else
-            {
-                p = 0;
-            }
-            return (byte)p != 0;
+            return __native_dllmain_reason != 1u && __native_dllmain_reason != 0u;
         }
         /// <summary>
         /// The cookie is ignored and the result is always 0.
@@ -648,16 +621,7 @@ using System.Threading;
         [return: MarshalAs(UnmanagedType.U1)]
         internal static bool NeedsInitialization()
         {
-            int p;
-            if ((HasPerProcess() && !perProcessInitialized) || (HasNative() && !nativeInitialized && __native_startup_state == __enative_startup_state.__uninitialized))
-            {
-                p = 1;
-            }
-            else
-            {
-                p = 0;
-            }
-            return (byte)p != 0;
+            return (HasPerProcess() && !perProcessInitialized) || (HasNative() && !nativeInitialized && __native_startup_state == __enative_startup_state.__uninitialized);
         }
         internal static void ResetDomainFlag()
         {
@@ -752,9 +716,9 @@ using System.Threading;
                 // The decrement result is captured before the callback runs. Only the caller that
                 // brings domainCount to 0 goes on to call UninitializeDefaultDomain(). Every caller
                 // that gets here runs _app_exit_callback.
-                bool p = Interlocked.Decrement(ref domainCount) == 0;
+                bool lastDomain = Interlocked.Decrement(ref domainCount) == 0;
                 _app_exit_callback();
-                if ((byte)(p ? 1 : 0) != 0)
+                if (lastDomain)
                 {
                     UninitializeDefaultDomain();
                 }
@@ -774,18 +738,18 @@ using System.Threading;
             {
                 // This decrement balances the single increment from RunManagedStartup. Calling it
                 // without that increment would drive domainCount below its true count.
-                bool w = (byte)(Interlocked.Decrement(ref domainCount) == 0 ? 1 : 0) != 0;
+                bool lastDomain = Interlocked.Decrement(ref domainCount) == 0;
                 RunAppExitCallback();
-                if (w)
+                if (lastDomain)
                 {
                     UninitializeDefaultDomain();
                 }
             }
-            catch (Exception fr)
+            catch (Exception ex)
             {
                 // The cleanup exception is attached to the original one. The first cause stays the
                 // primary error.
-                ChainExceptions(innerException, fr);
+                ChainExceptions(innerException, ex);
             }
             catch
             {
@@ -803,10 +767,10 @@ using System.Threading;
         [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
         internal static unsafe void RunManagedStartup(CrtImplementationDetails.LanguageSupport* p)
         {
-            // t records whether domainCount was incremented. The failure paths call
+            // incremented records whether domainCount was raised. The failure paths call
             // CleanupOnFailure only when it is true, so a failure before the increment never
             // causes a decrement.
-            bool t = false;
+            bool incremented = false;
             RuntimeHelpers.PrepareConstrainedRegions();
             try
             {
@@ -816,35 +780,35 @@ using System.Threading;
                 SetHandleMessage((ManagedHandleBlock*)p, "The C++ module failed to load.\n");
                 RuntimeHelpers.PrepareConstrainedRegions();
                 // The empty try with the work in finally is deliberate. A thread abort cannot
-                // interrupt a finally block, so the increment and t = true always happen together
-                // or not at all.
+                // interrupt a finally block, so the increment and incremented = true always happen
+                // together or not at all.
                 try
                 {
                 }
                 finally
                 {
                     Interlocked.Increment(ref domainCount);
-                    t = true;
+                    incremented = true;
                 }
                 InitializeModuleCore(p);
             }
-            catch (Exception ax)
+            catch (Exception ex)
             {
-                if (t)
+                if (incremented)
                 {
-                    CleanupOnFailure(p, ax);
+                    CleanupOnFailure(p, ex);
                 }
                 // The message is read when the failure happens, not when startup began. It
                 // therefore reflects the latest SetHandleMessage on this block.
-                ThrowLoadFailure(GetHandleMessage((ManagedHandleBlock*)p), ax);
+                ThrowLoadFailure(GetHandleMessage((ManagedHandleBlock*)p), ex);
             }
             catch
             {
-                if (t)
+                if (incremented)
                 {
-                    CleanupOnFailure(p, (Exception)null);
+                    CleanupOnFailure(p, null);
                 }
-                ThrowLoadFailure(GetHandleMessage((ManagedHandleBlock*)p), (Exception)null);
+                ThrowLoadFailure(GetHandleMessage((ManagedHandleBlock*)p), null);
             }
         }
         /// <summary>
@@ -873,8 +837,8 @@ using System.Threading;
         [DebuggerStepThrough]
         internal static unsafe ManagedHandleBlock* AllocHandleBlock(ManagedHandleBlock* p)
         {
-            nint t = (nint)GCHandle.Alloc(null);
-            *(int*)p = (int)(void*)t;
+            nint handle = (nint)GCHandle.Alloc(null);
+            *(int*)p = (int)handle;
             return p;
         }
         [DebuggerStepThrough]
@@ -882,10 +846,10 @@ using System.Threading;
         {
             // The stored int is turned back into a GCHandle. The slot must hold a value written by
             // AllocHandleBlock and not yet freed.
-            GCHandle w = (GCHandle)(nint)(*(int*)p);
+            GCHandle handle = (GCHandle)(nint)(*(int*)p);
             // Zeroing the slot after Free marks the block as released. That way a stale handle
             // value is never left behind.
-            w.Free();
+            handle.Free();
             *(int*)p = 0;
         }
         /// <summary>
@@ -893,10 +857,10 @@ using System.Threading;
         /// handle must already exist, because the slot is converted without a check.
         /// </summary>
         [DebuggerStepThrough]
-        internal static unsafe ManagedHandleBlock* SetHandleMessage(ManagedHandleBlock* p, string t)
+        internal static unsafe ManagedHandleBlock* SetHandleMessage(ManagedHandleBlock* p, string message)
         {
-            GCHandle ar = (GCHandle)(nint)(*(int*)p);
-            ar.Target = t;
+            GCHandle handle = (GCHandle)(nint)(*(int*)p);
+            handle.Target = message;
             return p;
         }
         /// <summary>
@@ -905,8 +869,8 @@ using System.Threading;
         /// </summary>
         internal static unsafe string GetHandleMessage(ManagedHandleBlock* p)
         {
-            GCHandle t = (GCHandle)(nint)(*(int*)p);
-            return (string)t.Target;
+            GCHandle handle = (GCHandle)(nint)(*(int*)p);
+            return (string)handle.Target;
         }
         /// <summary>
         /// Returns the GCHandle held in _managedHandle as a boxed value, or null when
@@ -917,7 +881,7 @@ using System.Threading;
         {
             if (_managedHandle != null)
             {
-                return (ValueType)GCHandle.FromIntPtr((nint)_managedHandle);
+                return GCHandle.FromIntPtr((nint)_managedHandle);
             }
             return null;
         }
@@ -929,16 +893,7 @@ using System.Threading;
         [return: MarshalAs(UnmanagedType.U1)]
         internal static bool HasManagedHandle()
         {
-            int p;
-            if (GetLockObject() == null)
-            {
-                p = 0;
-            }
-            else
-            {
-                p = 1;
-            }
-            return (byte)p != 0;
+            return GetLockObject() != null;
         }
         /// <summary>
         /// Each call raises _lockDepth by one and must be paired with one DecrementLockDepth. If no
@@ -968,13 +923,13 @@ using System.Threading;
         [return: MarshalAs(UnmanagedType.U1)]
         internal static bool TryEnterHandleLock()
         {
-            bool p = false;
+            bool result = false;
             if (HasManagedHandle())
             {
                 Monitor.Enter(GetLockObject());
-                p = true;
+                result = true;
             }
-            return p;
+            return result;
         }
         /// <summary>
         /// Monitor.Exit throws SynchronizationLockException when the calling thread does not hold
@@ -985,13 +940,13 @@ using System.Threading;
         [return: MarshalAs(UnmanagedType.U1)]
         internal static bool ExitHandleLock()
         {
-            bool p = false;
+            bool result = false;
             if (HasManagedHandle())
             {
                 Monitor.Exit(GetLockObject());
-                p = true;
+                result = true;
             }
-            return p;
+            return result;
         }
         /// <summary>
         /// Raises _lockDepth even when the check that follows returns false. The caller owes one
@@ -1025,20 +980,19 @@ using System.Threading;
         [DebuggerStepThrough]
         internal static unsafe int _initatexit_m()
         {
-            bool w = true;
-            int t = 0;
-            if (EnsureAndCheckHandle() == w)
+            int result = 0;
+            if (EnsureAndCheckHandle())
             {
                 // 128 bytes gives 32 slots of 4 bytes each, matching __exit_list_size = 32 and the
                 // 32-bit layout used for handles in this file. Changing one of these without the
                 // other changes how many exit entries fit.
-                nint p = Marshal.AllocHGlobal(128);
-                __onexitbegin_m = (delegate*<void>*)_encode_pointer((void*)p);
+                nint block = Marshal.AllocHGlobal(128);
+                __onexitbegin_m = (delegate*<void>*)_encode_pointer((void*)block);
                 __onexitend_m = __onexitbegin_m;
                 __exit_list_size = 32u;
-                t = 1;
+                result = 1;
             }
-            return t;
+            return result;
         }
         /// <summary>
         /// Sets up the per-domain exit list in the same way as _initatexit_m. It returns 1 whether
@@ -1047,13 +1001,12 @@ using System.Threading;
         [DebuggerStepThrough]
         internal static unsafe int _initatexit_app_domain()
         {
-            bool t = true;
-            if (EnsureAndCheckHandle() == t)
+            if (EnsureAndCheckHandle())
             {
-                nint p = Marshal.AllocHGlobal(128);
+                nint block = Marshal.AllocHGlobal(128);
                 // The block is stored encoded. The end pointer is set equal to the begin pointer
                 // so the list starts with no entries.
-                __onexitbegin_app_domain = (delegate*<void>*)_encode_pointer((void*)p);
+                __onexitbegin_app_domain = (delegate*<void>*)_encode_pointer((void*)block);
                 __onexitend_app_domain = __onexitbegin_app_domain;
                 __exit_list_size_app_domain = 32u;
             }
@@ -1076,8 +1029,8 @@ using System.Threading;
         [DebuggerStepThrough]
         internal static unsafe delegate*<void*> ResolveMethodPointer(delegate*<void*> methodToken)
         {
-            nint t = GetThisModuleHandle().ResolveMethodHandle((int)methodToken).GetFunctionPointer();
-            return (delegate*<void*>)(void*)t;
+            nint functionPointer = GetThisModuleHandle().ResolveMethodHandle((int)methodToken).GetFunctionPointer();
+            return (delegate*<void*>)functionPointer;
         }
         /// <summary>
         /// Every DebugAdapterArm operation in this file is a stub. It ignores p and its other
@@ -2759,31 +2712,20 @@ using System.Threading;
         /// </summary>
         internal static unsafe sbyte* GetC(char* w)
         {
-            char* p = w;
-            // Checking the first unit before the do-while keeps the scan from stepping past the
-            // terminator of an empty string. For an empty string, p stays equal to w and the
-            // length is 0.
-            if (*(short*)w != 0)
-            {
-                do
-                {
-                    p++;
-                }
-                while (*(short*)p != 0);
-            }
             // The length is counted in bytes by wcstombs itself, plus one for the terminator: under
-            // a multibyte code page a character can take more than one byte, so p − w UTF-16 units
-            // may not hold it. For L"AB" 3 bytes are allocated and up to 3 bytes are converted. For
-            // an empty string, 1 byte is allocated and only the terminator is written. A character
-            // that the code page cannot convert leaves no text, and null is returned.
-            uint n = wcstombs(null, w, 0u);
-            if (n == uint.MaxValue)
+            // a multibyte code page a character can take more than one byte, so the count of UTF-16
+            // units may not hold it. For L"AB" 3 bytes are allocated and up to 3 bytes are
+            // converted. For an empty string, 1 byte is allocated and only the terminator is
+            // written. A character that the code page cannot convert leaves no text, and null is
+            // returned.
+            uint byteCount = wcstombs(null, w, 0u);
+            if (byteCount == uint.MaxValue)
             {
                 return null;
             }
-            void* t = malloc(n + 1u);
-            wcstombs((sbyte*)t, w, n + 1u);
-            return (sbyte*)t;
+            sbyte* narrow = (sbyte*)malloc(byteCount + 1u);
+            wcstombs(narrow, w, byteCount + 1u);
+            return narrow;
         }
         /// <summary>
         /// Returns the fixed value 288. ti is not read, so this can be called with any pointer,
