@@ -43,6 +43,5 @@ internal static class ATL
 
 internal static class std
 {
-    internal struct ag { }
-    internal struct ay { }
+    internal struct basic_string { }
 }

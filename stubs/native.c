@@ -1,7 +1,7 @@
 /*
  * Stand-in for the Windows libraries that the parts import (KERNEL32.dll, MSVCR80.dll and
  * MFC80U.DLL), mapped to this library by the Mono dllmap in stubs/dllmap.config. It holds only
- * what a job reaches; malloc comes from libc, a NEEDED library of this one.
+ * what the parts call at run time; malloc comes from libc, a NEEDED library of this one.
  */
 #include <stddef.h>
 #include <stdint.h>
@@ -30,7 +30,7 @@ size_t wcstombs(char *dest, const uint16_t *src, size_t count)
     return written;
 }
 
-/* The MFC base-class calls of the exit jobs: ExitApp (from GenericFPA's ExitApp and GenericFPATS's
+/* The MFC base-class calls on exit: ExitApp (from GenericFPA's ExitApp and GenericFPATS's
    AppExitInstance) answers 0; DestroyApp and PreExitApp have nothing to do here. */
 int ExitApp(void *app) { return 0; }
 void DestroyApp(void *app) { }

@@ -145,42 +145,42 @@ internal partial class Module1
     [DllImport("MSVCR80.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    public extern static unsafe std.ay* tn(std.ay* p0, sbyte* p1);
+    public extern static unsafe std.basic_string* tn(std.basic_string* p0, sbyte* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("msvcr80.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [SuppressUnmanagedCodeSecurity]
-    public extern static unsafe void to(std.ay* p0);
+    public extern static unsafe void to(std.basic_string* p0);
 
     [DllImport("msvcr80.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    public extern static unsafe sbyte* tp(std.ay* p0);
+    public extern static unsafe sbyte* tp(std.basic_string* p0);
 
     [DllImport("msvcr80.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    public extern static unsafe uint tq(std.ay* p0);
+    public extern static unsafe uint tq(std.basic_string* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("msvcr80.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [SuppressUnmanagedCodeSecurity]
-    public extern static unsafe uint ts(std.ay* p0, sbyte* p1, uint p2);
+    public extern static unsafe uint ts(std.basic_string* p0, sbyte* p1, uint p2);
 
     [DllImport("msvcr80.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]
-    public extern static unsafe uint tt(std.ay* p0, sbyte* p1, uint p2);
+    public extern static unsafe uint tt(std.basic_string* p0, sbyte* p1, uint p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("msvcr80.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [SuppressUnmanagedCodeSecurity]
-    public extern static unsafe uint tu(std.ay* p0, sbyte* p1, uint p2);
+    public extern static unsafe uint tu(std.basic_string* p0, sbyte* p1, uint p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [DllImport("msvcr80.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [SuppressUnmanagedCodeSecurity]
-    public extern static unsafe std.ay* tv(std.ay* p0, std.ay* p1, uint p2, uint p3);
+    public extern static unsafe std.basic_string* tv(std.basic_string* p0, std.basic_string* p1, uint p2, uint p3);
 
     [SuppressUnmanagedCodeSecurity]
     [MethodImpl(MethodImplOptions.Unmanaged)]

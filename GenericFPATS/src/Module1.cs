@@ -138,35 +138,35 @@ using System.Threading;
         [DllImport("MSVCR80.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        public static extern unsafe std.ag* ConstructString(std.ag* p0, sbyte* p1);
+        public static extern unsafe std.basic_string* ConstructString(std.basic_string* p0, sbyte* p1);
         [DllImport("msvcr80.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        public static extern unsafe void DestroyString(std.ag* p0);
+        public static extern unsafe void DestroyString(std.basic_string* p0);
         [DllImport("MSVCR80.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        public static extern unsafe std.ag* AssignString(std.ag* p0, std.ag* p1);
+        public static extern unsafe std.basic_string* AssignString(std.basic_string* p0, std.basic_string* p1);
         [DllImport("MSVCR80.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        public static extern unsafe std.ag* ConcatenateString(std.ag* p0, std.ag* p1);
+        public static extern unsafe std.basic_string* ConcatenateString(std.basic_string* p0, std.basic_string* p1);
         [DllImport("msvcr80.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        public static extern unsafe sbyte* GetStringBuffer(std.ag* p0);
+        public static extern unsafe sbyte* GetStringBuffer(std.basic_string* p0);
         [DllImport("msvcr80.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        public static extern unsafe uint GetStringLength(std.ag* p0);
+        public static extern unsafe uint GetStringLength(std.basic_string* p0);
         [DllImport("MSVCR80.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        public static extern unsafe uint FindString(std.ag* p0, std.ag* p1, uint p2);
+        public static extern unsafe uint FindString(std.basic_string* p0, std.basic_string* p1, uint p2);
         [DllImport("msvcr80.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        public static extern unsafe std.ag* SubstringString(std.ag* p0, std.ag* p1, uint p2, uint p3);
+        public static extern unsafe std.basic_string* SubstringString(std.basic_string* p0, std.basic_string* p1, uint p2, uint p3);
         [DllImport("MFC80U.DLL", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
@@ -193,15 +193,15 @@ using System.Threading;
         [DllImport("msvcr80.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        public static extern unsafe uint FindString(std.ag* p0, sbyte* p1, uint p2);
+        public static extern unsafe uint FindString(std.basic_string* p0, sbyte* p1, uint p2);
         [DllImport("msvcr80.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        public static extern unsafe uint ReplaceStringRange(std.ag* p0, sbyte* p1, uint p2);
+        public static extern unsafe uint ReplaceStringRange(std.basic_string* p0, sbyte* p1, uint p2);
         [DllImport("msvcr80.dll", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
-        public static extern unsafe uint InsertStringRange(std.ag* p0, sbyte* p1, uint p2);
+        public static extern unsafe uint InsertStringRange(std.basic_string* p0, sbyte* p1, uint p2);
         [DllImport("MFC80U.DLL", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
         [MethodImpl(MethodImplOptions.Unmanaged)]
         [SuppressUnmanagedCodeSecurity]
